@@ -14,27 +14,27 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         /// <summary>
         /// インデックス 64語
         /// </summary>
-        private UInt16 avm;
+        private UInt16 index;
 
         /// <summary>
         /// ウィンドウ名 128語
         /// </summary>
-        private string avn;
+        private string wndName;
 
         /// <summary>
         /// 表示パラメータ
         /// </summary>
-        private string avo;
+        private string dispParam;
 
         /// <summary>
         /// プラント名 32語
         /// </summary>
-        private string avp;
+        private string plantName;
 
         /// <summary>
         /// 予備 64語
         /// </summary>
-        private string avq;
+        private string rsv;
         #endregion
 
         #region Properties
@@ -46,8 +46,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         {
             // The "64語" size in the field comments is not checked anywhere; any UInt16 is stored
             // as given.
-            get { return avm; }
-            set { avm = value; }
+            get { return index; }
+            set { index = value; }
         }
 
         /// <summary>
@@ -57,8 +57,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         {
             // Strings are stored as given, with no length check against the word sizes in the
             // comments, and may be null.
-            get { return avn; }
-            set { avn = value; }
+            get { return wndName; }
+            set { wndName = value; }
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string DispParam
         {
             // Stored as is; this record never parses or validates the display parameter.
-            get { return avo; }
-            set { avo = value; }
+            get { return dispParam; }
+            set { dispParam = value; }
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string PlantName
         {
             // Null and empty plant names are both kept unchanged.
-            get { return avp; }
-            set { avp = value; }
+            get { return plantName; }
+            set { plantName = value; }
         }
 
         /// <summary>
@@ -87,8 +87,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string Rsv
         {
             // Reserved; nothing in this wrapper reads it.
-            get { return avq; }
-            set { avq = value; }
+            get { return rsv; }
+            set { rsv = value; }
         }
 
         #endregion

@@ -13,42 +13,42 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         /// <summary>
         /// 2Word インデックス
         /// </summary>
-        private UInt16 avr;
+        private UInt16 index;
 
         /// <summary>
         /// 256Word ウィンドウ名
         /// </summary>
-        private string avs;
+        private string wndName;
 
         /// <summary>
         /// 256Word 要素名 
         /// </summary>
-        private string avt;
+        private string itemName;
 
         /// <summary>
         /// 256Word タグ名
         /// </summary>
-        private string avu;
+        private string tagName;
 
         /// <summary>
         /// 16Word プラント名 
         /// </summary>
-        private string avv;
+        private string plantName;
 
         /// <summary>
         /// 32Word 機能パラメータ
         /// </summary>
-        private string avw;
+        private string funcParam;
 
         /// <summary>
         /// 2Word ペン番号
         /// </summary>
-        private UInt16 avx;
+        private UInt16 penNo;
 
         /// <summary>
         /// 80Word 予備 
         /// </summary>
-        private string avy;
+        private string rsv;
         #endregion
 
         #region Properties
@@ -60,8 +60,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         {
             // This is a struct, so reading WpiGR from OpmwpInfo returns a copy, and changing that
             // copy does not reach the stored record.
-            get { return avr; }
-            set { avr = value; }
+            get { return index; }
+            set { index = value; }
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string WndName
         {
             // Stored as is; the 256-word size is not enforced.
-            get { return avs; }
-            set { avs = value; }
+            get { return wndName; }
+            set { wndName = value; }
         }
 
         /// <summary>
@@ -80,8 +80,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string ItemName
         {
             // The item name is copied both ways by OpmwpInfo.WpiTP, so TP and GR share this value.
-            get { return avt; }
-            set { avt = value; }
+            get { return itemName; }
+            set { itemName = value; }
         }
 
         /// <summary>
@@ -90,8 +90,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string TagName
         {
             // Shared with the TP view through OpmwpInfo.WpiTP.
-            get { return avu; }
-            set { avu = value; }
+            get { return tagName; }
+            set { tagName = value; }
         }
 
         /// <summary>
@@ -100,8 +100,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string PlantName
         {
             // Shared with the TP view through OpmwpInfo.WpiTP.
-            get { return avv; }
-            set { avv = value; }
+            get { return plantName; }
+            set { plantName = value; }
         }
 
         /// <summary>
@@ -110,8 +110,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string FuncParam
         {
             // TP's FuncParam is stored here too; setting a TP record replaces this value.
-            get { return avw; }
-            set { avw = value; }
+            get { return funcParam; }
+            set { funcParam = value; }
         }
 
         /// <summary>
@@ -120,8 +120,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public UInt16 PenNo
         {
             // Defaults to 0 until it is set.
-            get { return avx; }
-            set { avx = value; }
+            get { return penNo; }
+            set { penNo = value; }
         }
 
         /// <summary>
@@ -130,8 +130,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string Rsv
         {
             // Reserved; shared with TP through the same copy.
-            get { return avy; }
-            set { avy = value; }
+            get { return rsv; }
+            set { rsv = value; }
         }
 
         #endregion

@@ -13,17 +13,17 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         /// <summary>
         /// 2Word インデックス	
         /// </summary>
-        private UInt16 avz;
+        private UInt16 index;
 
         /// <summary>
         /// 256Word ウィンドウ名
         /// </summary>
-        private string awa;
+        private string wndName;
 
         /// <summary>
         /// 126Word 表示パラメータ
         /// </summary>
-        private string awb;
+        private string dispParam;
         #endregion
 
         #region Properties
@@ -34,8 +34,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public UInt16 Index
         {
             // Shared with the SO view: OpmwpInfo.WpiSO reads and writes these three fields.
-            get { return avz; }
-            set { avz = value; }
+            get { return index; }
+            set { index = value; }
         }
 
         /// <summary>
@@ -44,8 +44,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string WndName
         {
             // Stored as is; the 256-word size is not enforced.
-            get { return awa; }
-            set { awa = value; }
+            get { return wndName; }
+            set { wndName = value; }
         }
 
         /// <summary>
@@ -55,8 +55,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         {
             // Setting a WpiSO record replaces this value, because SO and PR share the stored PR
             // record.
-            get { return awb; }
-            set { awb = value; }
+            get { return dispParam; }
+            set { dispParam = value; }
         }
         #endregion
     }

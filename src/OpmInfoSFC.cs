@@ -13,37 +13,37 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         /// <summary>
         /// 256Word タグ名
         /// </summary>
-        private string awc;
+        private string tagName;
 
         /// <summary>
         /// 16Word プラント名 
         /// </summary>
-        private string awd;
+        private string plantName;
 
         /// <summary>
         /// 32Word 表示パラメータ
         /// </summary>
-        private string awe;
+        private string dispParam;
 
         /// <summary>
         /// 2Word ステップ番号	
         /// </summary>
-        private UInt16 awf;
+        private UInt16 stepNo;
 
         /// <summary>
         /// 2Word 遷移条件番号
         /// </summary>
-        private UInt16 awg;
+        private UInt16 trnsNo;
 
         /// <summary>
         /// 2Word 行番号
         /// </summary>
-        private UInt16 awh;
+        private UInt16 lineNo;
 
         /// <summary>
         /// 指定行が無い場合は空。 80Word 予備 
         /// </summary>
-        private string awi;
+        private string rsv;
         #endregion
 
         #region Properties
@@ -55,8 +55,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         {
             // OpmwpInfo keeps no separate SFC record; these fields are copied to and from its TUN
             // record.
-            get { return awc; }
-            set { awc = value; }
+            get { return tagName; }
+            set { tagName = value; }
         }
 
         /// <summary>
@@ -65,8 +65,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string PlantName
         {
             // Stored as is; the 16-word size is not enforced.
-            get { return awd; }
-            set { awd = value; }
+            get { return plantName; }
+            set { plantName = value; }
         }
 
         /// <summary>
@@ -75,8 +75,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string DispParam
         {
             // Shared with TUN; setting WpiSFC overwrites the TUN display parameter.
-            get { return awe; }
-            set { awe = value; }
+            get { return dispParam; }
+            set { dispParam = value; }
         }
 
         /// <summary>
@@ -85,8 +85,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public UInt16 StepNo
         {
             // Defaults to 0 when it is not set.
-            get { return awf; }
-            set { awf = value; }
+            get { return stepNo; }
+            set { stepNo = value; }
         }
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public UInt16 TrnsNo
         {
             // Copied field by field into the TUN record's TrnsNo.
-            get { return awg; }
-            set { awg = value; }
+            get { return trnsNo; }
+            set { trnsNo = value; }
         }
 
         /// <summary>
@@ -105,8 +105,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public UInt16 LineNo
         {
             // Copied field by field into the TUN record's LineNo.
-            get { return awh; }
-            set { awh = value; }
+            get { return lineNo; }
+            set { lineNo = value; }
         }
 
         /// <summary>
@@ -115,8 +115,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string Rsv
         {
             // Reserved, and shared with TUN through the same copy.
-            get { return awi; }
-            set { awi = value; }
+            get { return rsv; }
+            set { rsv = value; }
         }
 
         #endregion

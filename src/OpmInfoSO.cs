@@ -13,17 +13,17 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         /// <summary>
         /// 2Word インデックス	
         /// </summary>
-        private UInt16 awj;
+        private UInt16 index;
 
         /// <summary>
         /// 256Word ウィンドウ名
         /// </summary>
-        private string awk;
+        private string wndName;
 
         /// <summary>
         /// 126Word 表示パラメータ
         /// </summary>
-        private string awl;//126
+        private string dispParam;//126
         #endregion
 
         #region Properties
@@ -35,8 +35,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         {
             // OpmwpInfo stores this record in its PR record, so SO and PR values cannot be held at
             // the same time.
-            get { return awj; }
-            set { awj = value; }
+            get { return index; }
+            set { index = value; }
         }
 
         /// <summary>
@@ -45,8 +45,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string WndName
         {
             // Stored as is; the 256-word size is not enforced.
-            get { return awk; }
-            set { awk = value; }
+            get { return wndName; }
+            set { wndName = value; }
         }
 
         /// <summary>
@@ -55,8 +55,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string DispParam
         {
             // Copied into the PR record's DispParam on set.
-            get { return awl; }
-            set { awl = value; }
+            get { return dispParam; }
+            set { dispParam = value; }
         }
 
         #endregion

@@ -13,41 +13,41 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         /// <summary>
         /// 2Word インデックス
         /// </summary>
-        private UInt16 awm;
+        private UInt16 index;
 
         /// <summary>
         /// 256Word ウィンドウ名
         /// </summary>
-        private string awn;
+        private string wndName;
         
         /// <summary>
         /// 256Word 要素名 
         /// </summary>
-        private string awo;
+        private string itemName;
         
         /// <summary>
         /// 256Word タグ名
         /// </summary>
-        private string awp;
+        private string tagName;
 
         /// <summary>
         /// 16Word プラント名 
         /// </summary>
-        private string awq;
+        private string plantName;
 
         /// <summary>
         /// 62Word 機能パラメータ
         /// </summary>
-        private string awr;
+        private string funcParam;
 
         /// <summary>
         /// 2Word ペン番号	
         /// </summary>
-        private UInt16 aws;
+        private UInt16 penNo;
         /// <summary>
         /// 80Word 予備 
         /// </summary>
-        private string awt;
+        private string rsv;
         #endregion
 
         #region Properties
@@ -59,8 +59,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         {
             // OpmwpInfo stores TP values in its GR record; every field here maps one to one onto a
             // GR field.
-            get { return awm; }
-            set { awm = value; }
+            get { return index; }
+            set { index = value; }
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string WndName
         {
             // Stored as is; the 256-word size is not enforced.
-            get { return awn; }
-            set { awn = value; }
+            get { return wndName; }
+            set { wndName = value; }
         }
 
         /// <summary>
@@ -79,8 +79,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string ItemName
         {
             // Shared with GR's ItemName.
-            get { return awo; }
-            set { awo = value; }
+            get { return itemName; }
+            set { itemName = value; }
         }
 
         /// <summary>
@@ -89,8 +89,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string TagName
         {
             // Shared with GR's TagName.
-            get { return awp; }
-            set { awp = value; }
+            get { return tagName; }
+            set { tagName = value; }
         }
 
         /// <summary>
@@ -99,8 +99,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string PlantName
         {
             // Shared with GR's PlantName.
-            get { return awq; }
-            set { awq = value; }
+            get { return plantName; }
+            set { plantName = value; }
         }
 
         /// <summary>
@@ -110,8 +110,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         {
             // Commented as 62 words, against 32 in GR, yet it is kept in GR's FuncParam; no length
             // is checked in either place.
-            get { return awr; }
-            set { awr = value; }
+            get { return funcParam; }
+            set { funcParam = value; }
         }
 
         /// <summary>
@@ -120,8 +120,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public UInt16 PenNo
         {
             // Shared with GR's PenNo.
-            get { return aws; }
-            set { aws = value; }
+            get { return penNo; }
+            set { penNo = value; }
         }
 
         /// <summary>
@@ -130,8 +130,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string Rsv
         {
             // Reserved, and shared with GR.
-            get { return awt; }
-            set { awt = value; }
+            get { return rsv; }
+            set { rsv = value; }
         }
 
         #endregion

@@ -13,37 +13,37 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         /// <summary>
         /// 256Word タグ名
         /// </summary>
-        private string awu;
+        private string tagName;
 
         /// <summary>
         /// 16Word プラント名 
         /// </summary>
-        private string awv;
+        private string plantName;
 
         /// <summary>
         /// 32Word 表示パラメータ 
         /// </summary>
-        private string aww;
+        private string dispParam;
 
         /// <summary>
         /// 2Word ステップ番号
         /// </summary>
-        private UInt16 awx;
+        private UInt16 stepNo;
 
         /// <summary>
         /// 遷移条件番号	
         /// </summary>
-        private UInt16 awy;
+        private UInt16 trnsNo;
 
         /// <summary>
         /// 行番号
         /// </summary>
-        private UInt16 awz;
+        private UInt16 lineNo;
 
         /// <summary>
         /// 指定行が無い場合は空。 80Word 予備
         /// </summary>
-        private string axa;
+        private string rsv;
         #endregion
 
         #region Properties
@@ -53,8 +53,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string TagName
         {
             // This is also where SFC values live, through OpmwpInfo.WpiSFC.
-            get { return awu; }
-            set { awu = value; }
+            get { return tagName; }
+            set { tagName = value; }
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string PlantName
         {
             // Shared with the SFC view.
-            get { return awv; }
-            set { awv = value; }
+            get { return plantName; }
+            set { plantName = value; }
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string DispParam
         {
             // Setting WpiSFC overwrites this value.
-            get { return aww; }
-            set { aww = value; }
+            get { return dispParam; }
+            set { dispParam = value; }
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public UInt16 StepNo
         {
             // Defaults to 0 when it is not set.
-            get { return awx; }
-            set { awx = value; }
+            get { return stepNo; }
+            set { stepNo = value; }
         }
 
         /// <summary>
@@ -93,8 +93,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public UInt16 TrnsNo
         {
             // Shared with the SFC view.
-            get { return awy; }
-            set { awy = value; }
+            get { return trnsNo; }
+            set { trnsNo = value; }
         }
 
         /// <summary>
@@ -103,8 +103,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public UInt16 LineNo
         {
             // Shared with the SFC view.
-            get { return awz; }
-            set { awz = value; }
+            get { return lineNo; }
+            set { lineNo = value; }
         }
 
         /// <summary>
@@ -113,8 +113,8 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
         public string Rsv
         {
             // Reserved, and shared with SFC.
-            get { return axa; }
-            set { axa = value; }
+            get { return rsv; }
+            set { rsv = value; }
         }
 
         #endregion
