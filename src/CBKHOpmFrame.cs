@@ -50,10 +50,9 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opm
             {
                 // The string is converted to ANSI, so characters outside the system code page do
                 // not reach native code as they were.
-                int n = Module1.OPM_FRM_SysFunction(this.frameWnd.ToPointer(),
-                            (sbyte*)ptrStr.ToPointer());
                 // Any nonzero native result counts as success.
-                ret = (n != 0);
+                ret = Module1.OPM_FRM_SysFunction(this.frameWnd.ToPointer(),
+                            (sbyte*)ptrStr.ToPointer()) != 0;
             }
             finally
             {
